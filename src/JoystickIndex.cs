@@ -1,0 +1,8 @@
+namespace ZaltaLia
+{
+	public enum JoystickIndex
+	{
+		Joystick1,
+		Joystick2
+	}
+}
