@@ -50,6 +50,10 @@ namespace ZaltaLia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(9)]
         public extern virtual void SetLedFadeMode([In()] FadeModes FadeMode);
+        
+        // Events
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public extern virtual event _ID3HeadsetEvents_ConnectEventHandler Connect;
     }
 }
 

@@ -200,5 +200,23 @@ namespace ZaltaLia
         public virtual extern void Z11SetLanguageID([In] uint ID, [In] uint LangID);
         [DispId(90), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Z11GetMode([In] uint ID, out KKDModes Mode, out uint Status);
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IBusDriverEvents_ConnectEventHandler Connect;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IBusDriverEvents_RecordKeyEventHandler RecordKey;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IBusDriverEvents_MesureKeyEventHandler MesureKey;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IBusDriverEvents_ActionEventEventHandler ActionEvent;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IBusDriverEvents_MesureMouseEventHandler MesureMouse;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IBusDriverEvents_ZBoardKeysetEventHandler ZBoardKeyset;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IBusDriverEvents_BurnProgressEventHandler BurnProgress;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IBusDriverEvents_HIDKeyboardEventHandler HIDKeyboard;
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event _IBusDriverEvents_MesureFreeEventHandler MesureFree;
     }
 }

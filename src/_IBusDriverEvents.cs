@@ -64,4 +64,19 @@ namespace ZaltaLia
     public delegate void _IBusDriverEvents_HIDKeyboardEventHandler([In] uint Index, [In] uint MakeCode, [In] uint Flags, [In] uint VKey, [In] uint WindowMessage, [In] uint ExtraInfo);
     [ComVisible(false)]
     public delegate void _IBusDriverEvents_MesureFreeEventHandler([In] uint ID, [In] int MoveX1, [In] int MoveY1, [In] int MoveX2, [In] int MoveY2);
+    [ComEventInterface(typeof(_IBusDriverEvents), typeof(_IBusDriverEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IBusDriverEvents_Event
+    {
+        event _IBusDriverEvents_ConnectEventHandler Connect;
+        event _IBusDriverEvents_RecordKeyEventHandler RecordKey;
+        event _IBusDriverEvents_MesureKeyEventHandler MesureKey;
+        event _IBusDriverEvents_ActionEventEventHandler ActionEvent;
+        event _IBusDriverEvents_MesureMouseEventHandler MesureMouse;
+        event _IBusDriverEvents_ZBoardKeysetEventHandler ZBoardKeyset;
+        event _IBusDriverEvents_BurnProgressEventHandler BurnProgress;
+        event _IBusDriverEvents_HIDKeyboardEventHandler HIDKeyboard;
+        event _IBusDriverEvents_MesureFreeEventHandler MesureFree;
+    }
 }

@@ -16,4 +16,11 @@ namespace ZaltaLia
     }
     [ComVisible(false)]
     public delegate void _ID3HeadsetEvents_ConnectEventHandler([In] uint DevicesNumber, [MarshalAs(UnmanagedType.BStr), In] string HardwareID);
+    [ComEventInterface(typeof(_ID3HeadsetEvents), typeof(_ID3HeadsetEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _ID3HeadsetEvents_Event
+    {
+        event _ID3HeadsetEvents_ConnectEventHandler Connect;
+    }
 }

@@ -16,4 +16,11 @@ namespace ZaltaLia
     }
     [ComVisible(false)]
     public delegate void _IMiscControlEvents_QuitProgramEventHandler();
+    [ComEventInterface(typeof(_IMiscControlEvents), typeof(_IMiscControlEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IMiscControlEvents_Event
+    {
+        event _IMiscControlEvents_QuitProgramEventHandler QuitProgram;
+    }
 }
