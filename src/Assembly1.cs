@@ -75,8 +75,8 @@ namespace ZaltaLia
         }
 
         /// <summary>
-        /// Runs Finalize directly, then SuppressFinalize stops the garbage collector from running
-        /// it a second time.
+        /// Runs Finalize, which detaches every helper. Finalize is a plain method here, so the
+        /// garbage collector never runs it and Dispose is its only caller.
         /// </summary>
         public void Dispose()
         {
@@ -268,12 +268,12 @@ namespace ZaltaLia
     public sealed class _ID3HeadsetEvents_SinkHelper : _ID3HeadsetEvents
     {
         /// <summary>
-        /// Forwards hid and deviceID unchanged. It does nothing while no handler is set.
+        /// Forwards DevicesNumber and HardwareID unchanged. It does nothing while no handler is set.
         /// </summary>
-        public void Connect(uint hid, string deviceID)
+        public void Connect(uint DevicesNumber, string HardwareID)
         {
             if (m_ConnectDelegate != null)
-                m_ConnectDelegate(hid, deviceID);
+                m_ConnectDelegate(DevicesNumber, HardwareID);
         }
 
         public _ID3HeadsetEvents_ConnectEventHandler m_ConnectDelegate;
@@ -452,86 +452,84 @@ namespace ZaltaLia
         public int m_dwCookie;
 
         /// <summary>
-        /// Forwards the board number, IsHelium and Error unchanged. It is dropped on helpers that
-        /// were added for another event.
+        /// Forwards ID, IsConnect and Device unchanged. It is dropped on helpers that were added
+        /// for another event.
         /// </summary>
-        public void Connect(int BoardNo, bool IsHelium, int Error)
+        public void Connect(int ID, bool IsConnect, int Device)
         {
             if (m_ConnectDelegate != null)
-                m_ConnectDelegate(BoardNo, IsHelium, Error);
+                m_ConnectDelegate(ID, IsConnect, Device);
         }
 
         /// <summary>
-        /// The time comes as a seconds and microseconds pair and is forwarded unchanged with the
-        /// key code and press state.
+        /// The key comes as a usage page and usage ID and is forwarded unchanged with the device ID
+        /// and press state.
         /// </summary>
-        public void RecordKey(uint Sec, uint MicroSec, uint KeyCode, bool bPress)
+        public void RecordKey(uint ID, uint UsagePage, uint UsageID, bool IsPress)
         {
             if (m_RecordKeyDelegate != null)
-                m_RecordKeyDelegate(Sec, MicroSec, KeyCode, bPress);
+                m_RecordKeyDelegate(ID, UsagePage, UsageID, IsPress);
         }
 
         /// <summary>
         /// All five values are forwarded unchanged. It is dropped when this helper was added for
         /// another event.
         /// </summary>
-        public void MesureKey(uint downSec, uint downMicroSec, uint keyCode, bool bUpDown, uint millisecond)
+        public void MesureKey(uint ID, uint UsagePage, uint UsageID, bool IsPress, uint ClickTime)
         {
             if (m_MesureKeyDelegate != null)
             {
-                m_MesureKeyDelegate(downSec, downMicroSec, keyCode, bUpDown, millisecond);
+                m_MesureKeyDelegate(ID, UsagePage, UsageID, IsPress, ClickTime);
                 return;
             }
         }
 
-        public void ActionEvent(uint Action)
+        public void ActionEvent(uint EventCode)
         {
             if (m_ActionEventDelegate != null)
-                m_ActionEventDelegate(Action);
+                m_ActionEventDelegate(EventCode);
         }
 
         /// <summary>
-        /// Moves and wheel are signed deltas and pass through unchanged with the millisecond stamp.
+        /// The three moves are signed and pass through unchanged with the device ID.
         /// </summary>
-        public void MesureMouse(uint Msec, int moveX, int moveY, int wheel)
+        public void MesureMouse(uint ID, int MoveX, int MoveY, int MoveW)
         {
             if (m_MesureMouseDelegate != null)
-                m_MesureMouseDelegate(Msec, moveX, moveY, wheel);
+                m_MesureMouseDelegate(ID, MoveX, MoveY, MoveW);
         }
 
-        public void ZBoardKeyset(uint MSec, uint ZBoardKeyCode, bool bPress)
+        public void ZBoardKeyset(uint ID, uint KeysetID, bool IsCoverInstalled)
         {
             if (m_ZBoardKeysetDelegate != null)
-                m_ZBoardKeysetDelegate(MSec, ZBoardKeyCode, bPress);
+                m_ZBoardKeysetDelegate(ID, KeysetID, IsCoverInstalled);
         }
 
         /// <summary>
-        /// Both sizes are passed through as received. Nothing checks that CurWriteSize stays at or
-        /// below TotalSize, or that TotalSize is nonzero, so a handler that computes a percentage
-        /// has to guard against TotalSize of 0 itself.
+        /// Percent and Status are passed through as received.
         /// </summary>
-        public void BurnProgress(uint CurWriteSize, uint TotalSize)
+        public void BurnProgress(uint Percent, uint Status)
         {
             if (m_BurnProgressDelegate != null)
-                m_BurnProgressDelegate(CurWriteSize, TotalSize);
+                m_BurnProgressDelegate(Percent, Status);
         }
 
         /// <summary>
-        /// All six values are forwarded unchanged. Sec and MicroSec form one timestamp.
+        /// All six values are forwarded unchanged.
         /// </summary>
-        public void HIDKeyboard(uint Sec, uint MicroSec, uint PushOn, uint ModKey, uint HIDKeyCode, uint KeyMask)
+        public void HIDKeyboard(uint Index, uint MakeCode, uint Flags, uint VKey, uint WindowMessage, uint ExtraInfo)
         {
             if (m_HIDKeyboardDelegate != null)
-                m_HIDKeyboardDelegate(Sec, MicroSec, PushOn, ModKey, HIDKeyCode, KeyMask);
+                m_HIDKeyboardDelegate(Index, MakeCode, Flags, VKey, WindowMessage, ExtraInfo);
         }
 
         /// <summary>
-        /// Forwards the signed x, y and wheel values and the flags unchanged.
+        /// Forwards the device ID and the four signed moves unchanged.
         /// </summary>
-        public void MesureFree(uint Msec, int x, int y, int wheel, int flags)
+        public void MesureFree(uint ID, int MoveX1, int MoveY1, int MoveX2, int MoveY2)
         {
             if (m_MesureFreeDelegate != null)
-                m_MesureFreeDelegate(Msec, x, y, wheel, flags);
+                m_MesureFreeDelegate(ID, MoveX1, MoveY1, MoveX2, MoveY2);
         }
 
         internal _IBusDriverEvents_SinkHelper()
@@ -1197,8 +1195,8 @@ namespace ZaltaLia
         }
 
         /// <summary>
-        /// Runs Finalize directly, then SuppressFinalize stops the garbage collector from running
-        /// it a second time.
+        /// Runs Finalize, which detaches every helper. Finalize is a plain method here, so the
+        /// garbage collector never runs it and Dispose is its only caller.
         /// </summary>
         public void Dispose()
         {

@@ -13,7 +13,7 @@ namespace ZaltaLia
         ModelShift = 6,
         ModelSensei = 7,
         ModelDiablo = 8,
-        modelKana = 9,
+        ModelKana = 9,
         ModelKinzu = 10,
         ModelMlg = 11,
         ModelRaw = 12,

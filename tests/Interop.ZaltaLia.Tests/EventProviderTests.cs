@@ -17,7 +17,7 @@ namespace ZaltaLia.Tests
         public void EachBusDriverEventReachesItsOwnHandlerWithItsValues()
         {
             _IBusDriverEvents_Event events = server.Events<_IBusDriverEvents_Event>();
-            events.Connect += (a, b, c) => calls.Add($"Connect {a} {b} {c}");
+            events.Connect += (a, b, c) => calls.Add($"Connect {a} {b} {(DeviceModels)c}");
             events.RecordKey += (a, b, c, d) => calls.Add($"RecordKey {a} {b} {c} {d}");
             events.MesureKey += (a, b, c, d, e) => calls.Add($"MesureKey {a} {b} {c} {d} {e}");
             events.ActionEvent += a => calls.Add($"ActionEvent {a}");
@@ -27,7 +27,7 @@ namespace ZaltaLia.Tests
             events.HIDKeyboard += (a, b, c, d, e, f) => calls.Add($"HIDKeyboard {a} {b} {c} {d} {e} {f}");
             events.MesureFree += (a, b, c, d, e) => calls.Add($"MesureFree {a} {b} {c} {d} {e}");
 
-            server.Raise<_IBusDriverEvents>(sink => sink.Connect(-1, true, 7));
+            server.Raise<_IBusDriverEvents>(sink => sink.Connect(-1, true, 9));
             server.Raise<_IBusDriverEvents>(sink => sink.RecordKey(2, 7, 4, false));
             server.Raise<_IBusDriverEvents>(sink => sink.MesureKey(3, 12, 5, true, 4000000000));
             server.Raise<_IBusDriverEvents>(sink => sink.ActionEvent(44));
@@ -39,7 +39,7 @@ namespace ZaltaLia.Tests
 
             Assert.Equal(new[]
             {
-                "Connect -1 True 7",
+                "Connect -1 True ModelKana",
                 "RecordKey 2 7 4 False",
                 "MesureKey 3 12 5 True 4000000000",
                 "ActionEvent 44",
