@@ -410,16 +410,6 @@ namespace ZaltaLia
     }
 
     /// <summary>
-    /// The values are 0, 1 and 2 in declaration order. Inserting or reordering members changes the
-    /// number that each stored or passed value stands for.
-    /// </summary>
-    public enum BlockKeyboardMode
-    {
-        BlockOffMode,
-        BlockFilterWinMode,
-        BlockAllMode
-    }
-    /// <summary>
     /// Each add on the bus-driver provider creates its own helper with exactly one of these
     /// delegates set. The driver calls every event on every advised helper, so a helper forwards
     /// only its own event and drops the other eight.
