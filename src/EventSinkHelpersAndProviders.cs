@@ -587,12 +587,12 @@ namespace ZaltaLia
                 {
                     Init();
                 }
-                _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = new _IBusDriverEvents_SinkHelper();
+                _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = new _IBusDriverEvents_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise(generateKeyboardProtocol_SinkHelper, out pdwCookie);
-                generateKeyboardProtocol_SinkHelper.m_dwCookie = pdwCookie;
-                generateKeyboardProtocol_SinkHelper.m_ConnectDelegate = eventSink;
-                m_aEventSinkHelpers.Add(generateKeyboardProtocol_SinkHelper);
+                m_ConnectionPoint.Advise(iBusDriverEvents_SinkHelper, out pdwCookie);
+                iBusDriverEvents_SinkHelper.m_dwCookie = pdwCookie;
+                iBusDriverEvents_SinkHelper.m_ConnectDelegate = eventSink;
+                m_aEventSinkHelpers.Add(iBusDriverEvents_SinkHelper);
             }
             finally
             {
@@ -617,11 +617,11 @@ namespace ZaltaLia
                     {
                         do
                         {
-                            _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
-                            if (generateKeyboardProtocol_SinkHelper.m_ConnectDelegate != null && generateKeyboardProtocol_SinkHelper.m_ConnectDelegate.Equals(eventSink))
+                            _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
+                            if (iBusDriverEvents_SinkHelper.m_ConnectDelegate != null && iBusDriverEvents_SinkHelper.m_ConnectDelegate.Equals(eventSink))
                             {
                                 m_aEventSinkHelpers.RemoveAt(num);
-                                m_ConnectionPoint.Unadvise(generateKeyboardProtocol_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iBusDriverEvents_SinkHelper.m_dwCookie);
                                 // The list holds helpers for all nine events, so the connection
                                 // point stays open while any event still has a handler. Example:
                                 // with one Connect and one RecordKey handler, removing Connect
@@ -659,12 +659,12 @@ namespace ZaltaLia
                 {
                     Init();
                 }
-                _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = new _IBusDriverEvents_SinkHelper();
+                _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = new _IBusDriverEvents_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise(generateKeyboardProtocol_SinkHelper, out pdwCookie);
-                generateKeyboardProtocol_SinkHelper.m_dwCookie = pdwCookie;
-                generateKeyboardProtocol_SinkHelper.m_RecordKeyDelegate = eventSink;
-                m_aEventSinkHelpers.Add(generateKeyboardProtocol_SinkHelper);
+                m_ConnectionPoint.Advise(iBusDriverEvents_SinkHelper, out pdwCookie);
+                iBusDriverEvents_SinkHelper.m_dwCookie = pdwCookie;
+                iBusDriverEvents_SinkHelper.m_RecordKeyDelegate = eventSink;
+                m_aEventSinkHelpers.Add(iBusDriverEvents_SinkHelper);
             }
             finally
             {
@@ -688,11 +688,11 @@ namespace ZaltaLia
                     {
                         do
                         {
-                            _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
-                            if (generateKeyboardProtocol_SinkHelper.m_RecordKeyDelegate != null && generateKeyboardProtocol_SinkHelper.m_RecordKeyDelegate.Equals(eventSink))
+                            _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
+                            if (iBusDriverEvents_SinkHelper.m_RecordKeyDelegate != null && iBusDriverEvents_SinkHelper.m_RecordKeyDelegate.Equals(eventSink))
                             {
                                 m_aEventSinkHelpers.RemoveAt(num);
-                                m_ConnectionPoint.Unadvise(generateKeyboardProtocol_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iBusDriverEvents_SinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -725,12 +725,12 @@ namespace ZaltaLia
                 {
                     Init();
                 }
-                _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = new _IBusDriverEvents_SinkHelper();
+                _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = new _IBusDriverEvents_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise(generateKeyboardProtocol_SinkHelper, out pdwCookie);
-                generateKeyboardProtocol_SinkHelper.m_dwCookie = pdwCookie;
-                generateKeyboardProtocol_SinkHelper.m_MesureKeyDelegate = eventSink;
-                m_aEventSinkHelpers.Add(generateKeyboardProtocol_SinkHelper);
+                m_ConnectionPoint.Advise(iBusDriverEvents_SinkHelper, out pdwCookie);
+                iBusDriverEvents_SinkHelper.m_dwCookie = pdwCookie;
+                iBusDriverEvents_SinkHelper.m_MesureKeyDelegate = eventSink;
+                m_aEventSinkHelpers.Add(iBusDriverEvents_SinkHelper);
             }
             finally
             {
@@ -754,11 +754,11 @@ namespace ZaltaLia
                     {
                         do
                         {
-                            _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
-                            if (generateKeyboardProtocol_SinkHelper.m_MesureKeyDelegate != null && generateKeyboardProtocol_SinkHelper.m_MesureKeyDelegate.Equals(eventSink))
+                            _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
+                            if (iBusDriverEvents_SinkHelper.m_MesureKeyDelegate != null && iBusDriverEvents_SinkHelper.m_MesureKeyDelegate.Equals(eventSink))
                             {
                                 m_aEventSinkHelpers.RemoveAt(num);
-                                m_ConnectionPoint.Unadvise(generateKeyboardProtocol_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iBusDriverEvents_SinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -791,12 +791,12 @@ namespace ZaltaLia
                 {
                     Init();
                 }
-                _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = new _IBusDriverEvents_SinkHelper();
+                _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = new _IBusDriverEvents_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise(generateKeyboardProtocol_SinkHelper, out pdwCookie);
-                generateKeyboardProtocol_SinkHelper.m_dwCookie = pdwCookie;
-                generateKeyboardProtocol_SinkHelper.m_ActionEventDelegate = eventSink;
-                m_aEventSinkHelpers.Add(generateKeyboardProtocol_SinkHelper);
+                m_ConnectionPoint.Advise(iBusDriverEvents_SinkHelper, out pdwCookie);
+                iBusDriverEvents_SinkHelper.m_dwCookie = pdwCookie;
+                iBusDriverEvents_SinkHelper.m_ActionEventDelegate = eventSink;
+                m_aEventSinkHelpers.Add(iBusDriverEvents_SinkHelper);
             }
             finally
             {
@@ -820,11 +820,11 @@ namespace ZaltaLia
                     {
                         do
                         {
-                            _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
-                            if (generateKeyboardProtocol_SinkHelper.m_ActionEventDelegate != null && generateKeyboardProtocol_SinkHelper.m_ActionEventDelegate.Equals(eventSink))
+                            _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
+                            if (iBusDriverEvents_SinkHelper.m_ActionEventDelegate != null && iBusDriverEvents_SinkHelper.m_ActionEventDelegate.Equals(eventSink))
                             {
                                 m_aEventSinkHelpers.RemoveAt(num);
-                                m_ConnectionPoint.Unadvise(generateKeyboardProtocol_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iBusDriverEvents_SinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -857,12 +857,12 @@ namespace ZaltaLia
                 {
                     Init();
                 }
-                _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = new _IBusDriverEvents_SinkHelper();
+                _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = new _IBusDriverEvents_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise(generateKeyboardProtocol_SinkHelper, out pdwCookie);
-                generateKeyboardProtocol_SinkHelper.m_dwCookie = pdwCookie;
-                generateKeyboardProtocol_SinkHelper.m_MesureMouseDelegate = eventSink;
-                m_aEventSinkHelpers.Add(generateKeyboardProtocol_SinkHelper);
+                m_ConnectionPoint.Advise(iBusDriverEvents_SinkHelper, out pdwCookie);
+                iBusDriverEvents_SinkHelper.m_dwCookie = pdwCookie;
+                iBusDriverEvents_SinkHelper.m_MesureMouseDelegate = eventSink;
+                m_aEventSinkHelpers.Add(iBusDriverEvents_SinkHelper);
             }
             finally
             {
@@ -886,11 +886,11 @@ namespace ZaltaLia
                     {
                         do
                         {
-                            _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
-                            if (generateKeyboardProtocol_SinkHelper.m_MesureMouseDelegate != null && generateKeyboardProtocol_SinkHelper.m_MesureMouseDelegate.Equals(eventSink))
+                            _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
+                            if (iBusDriverEvents_SinkHelper.m_MesureMouseDelegate != null && iBusDriverEvents_SinkHelper.m_MesureMouseDelegate.Equals(eventSink))
                             {
                                 m_aEventSinkHelpers.RemoveAt(num);
-                                m_ConnectionPoint.Unadvise(generateKeyboardProtocol_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iBusDriverEvents_SinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -923,12 +923,12 @@ namespace ZaltaLia
                 {
                     Init();
                 }
-                _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = new _IBusDriverEvents_SinkHelper();
+                _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = new _IBusDriverEvents_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise(generateKeyboardProtocol_SinkHelper, out pdwCookie);
-                generateKeyboardProtocol_SinkHelper.m_dwCookie = pdwCookie;
-                generateKeyboardProtocol_SinkHelper.m_ZBoardKeysetDelegate = eventSink;
-                m_aEventSinkHelpers.Add(generateKeyboardProtocol_SinkHelper);
+                m_ConnectionPoint.Advise(iBusDriverEvents_SinkHelper, out pdwCookie);
+                iBusDriverEvents_SinkHelper.m_dwCookie = pdwCookie;
+                iBusDriverEvents_SinkHelper.m_ZBoardKeysetDelegate = eventSink;
+                m_aEventSinkHelpers.Add(iBusDriverEvents_SinkHelper);
             }
             finally
             {
@@ -952,11 +952,11 @@ namespace ZaltaLia
                     {
                         do
                         {
-                            _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
-                            if (generateKeyboardProtocol_SinkHelper.m_ZBoardKeysetDelegate != null && generateKeyboardProtocol_SinkHelper.m_ZBoardKeysetDelegate.Equals(eventSink))
+                            _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
+                            if (iBusDriverEvents_SinkHelper.m_ZBoardKeysetDelegate != null && iBusDriverEvents_SinkHelper.m_ZBoardKeysetDelegate.Equals(eventSink))
                             {
                                 m_aEventSinkHelpers.RemoveAt(num);
-                                m_ConnectionPoint.Unadvise(generateKeyboardProtocol_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iBusDriverEvents_SinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -989,12 +989,12 @@ namespace ZaltaLia
                 {
                     Init();
                 }
-                _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = new _IBusDriverEvents_SinkHelper();
+                _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = new _IBusDriverEvents_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise(generateKeyboardProtocol_SinkHelper, out pdwCookie);
-                generateKeyboardProtocol_SinkHelper.m_dwCookie = pdwCookie;
-                generateKeyboardProtocol_SinkHelper.m_BurnProgressDelegate = eventSink;
-                m_aEventSinkHelpers.Add(generateKeyboardProtocol_SinkHelper);
+                m_ConnectionPoint.Advise(iBusDriverEvents_SinkHelper, out pdwCookie);
+                iBusDriverEvents_SinkHelper.m_dwCookie = pdwCookie;
+                iBusDriverEvents_SinkHelper.m_BurnProgressDelegate = eventSink;
+                m_aEventSinkHelpers.Add(iBusDriverEvents_SinkHelper);
             }
             finally
             {
@@ -1018,11 +1018,11 @@ namespace ZaltaLia
                     {
                         do
                         {
-                            _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
-                            if (generateKeyboardProtocol_SinkHelper.m_BurnProgressDelegate != null && generateKeyboardProtocol_SinkHelper.m_BurnProgressDelegate.Equals(eventSink))
+                            _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
+                            if (iBusDriverEvents_SinkHelper.m_BurnProgressDelegate != null && iBusDriverEvents_SinkHelper.m_BurnProgressDelegate.Equals(eventSink))
                             {
                                 m_aEventSinkHelpers.RemoveAt(num);
-                                m_ConnectionPoint.Unadvise(generateKeyboardProtocol_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iBusDriverEvents_SinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1055,12 +1055,12 @@ namespace ZaltaLia
                 {
                     Init();
                 }
-                _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = new _IBusDriverEvents_SinkHelper();
+                _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = new _IBusDriverEvents_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise(generateKeyboardProtocol_SinkHelper, out pdwCookie);
-                generateKeyboardProtocol_SinkHelper.m_dwCookie = pdwCookie;
-                generateKeyboardProtocol_SinkHelper.m_HIDKeyboardDelegate = eventSink;
-                m_aEventSinkHelpers.Add(generateKeyboardProtocol_SinkHelper);
+                m_ConnectionPoint.Advise(iBusDriverEvents_SinkHelper, out pdwCookie);
+                iBusDriverEvents_SinkHelper.m_dwCookie = pdwCookie;
+                iBusDriverEvents_SinkHelper.m_HIDKeyboardDelegate = eventSink;
+                m_aEventSinkHelpers.Add(iBusDriverEvents_SinkHelper);
             }
             finally
             {
@@ -1084,11 +1084,11 @@ namespace ZaltaLia
                     {
                         do
                         {
-                            _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
-                            if (generateKeyboardProtocol_SinkHelper.m_HIDKeyboardDelegate != null && generateKeyboardProtocol_SinkHelper.m_HIDKeyboardDelegate.Equals(eventSink))
+                            _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
+                            if (iBusDriverEvents_SinkHelper.m_HIDKeyboardDelegate != null && iBusDriverEvents_SinkHelper.m_HIDKeyboardDelegate.Equals(eventSink))
                             {
                                 m_aEventSinkHelpers.RemoveAt(num);
-                                m_ConnectionPoint.Unadvise(generateKeyboardProtocol_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iBusDriverEvents_SinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -1121,12 +1121,12 @@ namespace ZaltaLia
                 {
                     Init();
                 }
-                _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = new _IBusDriverEvents_SinkHelper();
+                _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = new _IBusDriverEvents_SinkHelper();
                 int pdwCookie = 0;
-                m_ConnectionPoint.Advise(generateKeyboardProtocol_SinkHelper, out pdwCookie);
-                generateKeyboardProtocol_SinkHelper.m_dwCookie = pdwCookie;
-                generateKeyboardProtocol_SinkHelper.m_MesureFreeDelegate = eventSink;
-                m_aEventSinkHelpers.Add(generateKeyboardProtocol_SinkHelper);
+                m_ConnectionPoint.Advise(iBusDriverEvents_SinkHelper, out pdwCookie);
+                iBusDriverEvents_SinkHelper.m_dwCookie = pdwCookie;
+                iBusDriverEvents_SinkHelper.m_MesureFreeDelegate = eventSink;
+                m_aEventSinkHelpers.Add(iBusDriverEvents_SinkHelper);
             }
             finally
             {
@@ -1150,11 +1150,11 @@ namespace ZaltaLia
                     {
                         do
                         {
-                            _IBusDriverEvents_SinkHelper generateKeyboardProtocol_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
-                            if (generateKeyboardProtocol_SinkHelper.m_MesureFreeDelegate != null && generateKeyboardProtocol_SinkHelper.m_MesureFreeDelegate.Equals(eventSink))
+                            _IBusDriverEvents_SinkHelper iBusDriverEvents_SinkHelper = (_IBusDriverEvents_SinkHelper)m_aEventSinkHelpers[num];
+                            if (iBusDriverEvents_SinkHelper.m_MesureFreeDelegate != null && iBusDriverEvents_SinkHelper.m_MesureFreeDelegate.Equals(eventSink))
                             {
                                 m_aEventSinkHelpers.RemoveAt(num);
-                                m_ConnectionPoint.Unadvise(generateKeyboardProtocol_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(iBusDriverEvents_SinkHelper.m_dwCookie);
                                 if (count <= 1)
                                 {
                                     Marshal.ReleaseComObject(m_ConnectionPoint);
