@@ -4,7 +4,7 @@ namespace ZaltaLia
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("56B9AC5C-490A-4AF6-9FA3-EC45D5E09A15"), ComSourceInterfaces("ZaltaLia._IBusDriverEvents\0\0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("56B9AC5C-490A-4AF6-9FA3-EC45D5E09A15"), ComSourceInterfaces("ZaltaLia._IBusDriverEvents\0\0")]
     public class BusDriverClass : IBusDriver, BusDriver, _IBusDriverEvents_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]

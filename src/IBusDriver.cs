@@ -8,7 +8,7 @@ namespace ZaltaLia{
     /// </summary>
     [GuidAttribute("b5b5f26c-0e7e-4ac2-b975-0633e242b9e4")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IBusDriver {
         /// <summary>
         /// Method Open 
