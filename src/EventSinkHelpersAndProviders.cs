@@ -61,7 +61,7 @@ namespace ZaltaLia
             // bytes are in that layout, not in the order of the printed GUID string.
             Guid riid = new Guid(riidBytes);
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -131,25 +131,25 @@ namespace ZaltaLia
         {
             IConnectionPoint pCP = null;
             byte[] riidBytes = new byte[16];
-            riidBytes[0] = (byte)0x9E;
-            riidBytes[1] = (byte)0x6B;
-            riidBytes[2] = (byte)0x93;
-            riidBytes[3] = (byte)0x8D;
-            riidBytes[4] = (byte)0x37;
-            riidBytes[5] = (byte)0x64;
-            riidBytes[6] = (byte)0xF1;
-            riidBytes[7] = (byte)0x45;
-            riidBytes[8] = (byte)0x90;
-            riidBytes[9] = (byte)0xAF;
-            riidBytes[10] = (byte)0x45;
-            riidBytes[11] = (byte)0xD1;
-            riidBytes[12] = (byte)0xA4;
-            riidBytes[13] = (byte)0xF2;
-            riidBytes[14] = (byte)0x8E;
-            riidBytes[15] = (byte)0x92;
+            riidBytes[0] = 0x9E;
+            riidBytes[1] = 0x6B;
+            riidBytes[2] = 0x93;
+            riidBytes[3] = 0x8D;
+            riidBytes[4] = 0x37;
+            riidBytes[5] = 0x64;
+            riidBytes[6] = 0xF1;
+            riidBytes[7] = 0x45;
+            riidBytes[8] = 0x90;
+            riidBytes[9] = 0xAF;
+            riidBytes[10] = 0x45;
+            riidBytes[11] = 0xD1;
+            riidBytes[12] = 0xA4;
+            riidBytes[13] = 0xF2;
+            riidBytes[14] = 0x8E;
+            riidBytes[15] = 0x92;
             Guid riid = new Guid(riidBytes);
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -321,7 +321,7 @@ namespace ZaltaLia
             riidBytes[15] = 230;
             Guid riid = new Guid(riidBytes);
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -468,10 +468,7 @@ namespace ZaltaLia
         public void MesureKey(uint ID, uint UsagePage, uint UsageID, bool IsPress, uint ClickTime)
         {
             if (m_MesureKeyDelegate != null)
-            {
                 m_MesureKeyDelegate(ID, UsagePage, UsageID, IsPress, ClickTime);
-                return;
-            }
         }
 
         public void ActionEvent(uint EventCode)
@@ -570,7 +567,7 @@ namespace ZaltaLia
             riidBytes[15] = 17;
             Guid riid = new Guid(riidBytes);
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
